@@ -23,7 +23,7 @@ namespace TelleRo
             {
                 // The INI file and frontend.exe are looked up beside this executable, not in the
                 // working directory.
-                string exePath = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
+                string exePath = Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location);
 
                 string frontEndFile = exePath + "\\" + "frontend.exe";
                 
@@ -61,7 +61,7 @@ namespace TelleRo
                 // dbName would also be replaced by the password.
                 string connString = "DRIVER={MySQL ODBC 3.51 Driver};SERVER=localhost;DATABASE=?;UID=powerusr;PASSWORD=@;PORT=3306;OPTION=3;";
                 connString = connString.Replace("?", dbName);
-                connString = connString.Replace("@", Str("ENCRYPTED_DB_PASSWORD_PLACEHOLDER"));
+                connString = connString.Replace("@", Str("MAKC78HFXJDrssAEpiZvWg=="));
                 conn.ConnectionString = connString;
                 command.Connection = conn;
 
@@ -175,7 +175,7 @@ namespace TelleRo
             // enable by default.
             ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 
-            var response = await httpClient.PostAsync("https://versions.example/ppx-version/records/create.php", httpContent);
+            var response = await httpClient.PostAsync(System.Configuration.ConfigurationManager.AppSettings["VersionServerUrl"] ?? "https://versions.example/ppx-version/records/create.php", httpContent);
 
             return response;
         }
