@@ -2,7 +2,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.ApplicationServices;
 using Pelnomex;
-using Pelnomex.Scan;
 using Pelnomex.Controls;
 using Pelnomex.Utils;
 using Pelnomex.Properties;
@@ -27,7 +26,7 @@ namespace Pelnomex
         {
             // This is read once, when the Launcher is constructed, and must be set before Run,
             // because the single-copy check happens when startup begins.
-            IsSingleInstance = Settings.Default.SingleInstance;
+            IsSingleInstance = Properties.Settings.Default.SingleInstance;
             // This event is raised in the copy already running, and only when IsSingleInstance is
             // true.
             StartupNextInstance +=

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ComponentFactory.Krypton.Toolkit;
-using Pelnomex.Scan;
 
 
 namespace Pelnomex

@@ -7,11 +7,9 @@ using ComponentFactory.Krypton.Toolkit;
 using ComponentFactory.Krypton.Navigator;
 
 using Pelnomex.Utils;
-using Pelnomex.Scan;
 using Pelnomex.Controls;
 using Pelnomex.Data;
 
-using PelnomexAquire;
 using PelnomexScanner;
 
 using System.Media;

@@ -10,8 +10,6 @@ using System.Data;
 using Pelnomex.Controls;
 using Pelnomex.Utils;
 using System.Text;
-using PelnomexAquire;
-using Microsoft.WindowsAPICodePack.Shell;
 
 namespace Pelnomex
 {

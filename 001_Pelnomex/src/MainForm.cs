@@ -1,8 +1,5 @@
 using ComponentFactory.Krypton.Navigator;
 using ComponentFactory.Krypton.Toolkit;
-using Pelnomex.Scan;
-using Microsoft.WindowsAPICodePack.Shell;
-using Microsoft.WindowsAPICodePack.Taskbar;
 using PelnomexScanner;
 using PSTaskDialog;
 using System.Drawing;
