@@ -422,7 +422,7 @@ namespace Pelnomex
                 mail.Subject = String.Join(", ", files.Select(f => f.FileName));
                 foreach (PatientFileClass f in files)
                 {
-                    mail.Attachments.Add(new Attachment(Path.Combine(PatientFolder, f.FileName)));
+                    mail.Attachments.Add(new Attachment(FilePath(f)));
                     mail.Body += f.FileName + ": " + f.Description + Environment.NewLine;
                 }
                 smtp.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
@@ -442,7 +442,7 @@ namespace Pelnomex
             }
             try
             {
-                using (Image img = Image.FromFile(Path.Combine(PatientFolder, file.FileName)))
+                using (Image img = Image.FromFile(FilePath(file)))
                 using (PrintDocument doc = new PrintDocument())
                 {
                     int page = 0;
@@ -489,7 +489,7 @@ namespace Pelnomex
             string photo = Path.Combine(PatientFolder, PhotoFileName);
             try
             {
-                using (Image img = Image.FromFile(Path.Combine(PatientFolder, file.FileName)))
+                using (Image img = Image.FromFile(FilePath(file)))
                 {
                     img.Save(photo, ImageFormat.Jpeg);
                 }

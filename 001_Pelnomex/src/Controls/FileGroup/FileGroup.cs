@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 using Pelnomex.Data;
 using Pelnomex.Properties;
+using Pelnomex.Utils.FileClasses;
 using PSTaskDialog;
 
 namespace Pelnomex.Controls.FileGroup
@@ -68,7 +69,6 @@ namespace Pelnomex.Controls.FileGroup
         public static Func<string, string, string, string> AskText = Prompt;
 
         private const string DragFormat = "PelnomexFiles";
-        private static readonly char[] IllegalChars = "\\/:*?\"<>|".ToCharArray().Concat(Path.GetInvalidFileNameChars()).ToArray();
 
         private readonly TabControl tabs = new TabControl();
         private readonly ContextMenuStrip fileMenu = new ContextMenuStrip();
@@ -479,7 +479,7 @@ namespace Pelnomex.Controls.FileGroup
             {
                 return Resources.BlankFileName;
             }
-            if (name.IndexOfAny(IllegalChars) >= 0)
+            if (FileClass.CleanFileName(name) != name)
             {
                 return Resources.IllegalCharacter;
             }
