@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
+using Pelnomex.Controls.FileGroup;
 using Pelnomex.Data;
 using Pelnomex.MaintnenanceMgr;
 using Pelnomex.Settings;
@@ -38,6 +39,7 @@ namespace Tests
             form?.Dispose();
             SqlClass.Execute("DELETE FROM dm_customforms WHERE FORM_NAME LIKE ?", tag + "%");
             SqlClass.Execute("DELETE FROM dm_files WHERE PATIENT_ID = ?", tag);
+            SqlClass.Execute("DELETE FROM dm_tabs WHERE TAB_NAME = ?", "Maint " + tag);
             Directory.Delete(dir, true);
         }
 
@@ -285,6 +287,30 @@ namespace Tests
             Assert.Equal(1, FileDataClass.Instance.GetPatientFiles(tag).Single().TabId);
             Assert.Null(TabDataClass.Instance.GetTab(tab.TabId));
             Assert.DoesNotContain(tab, tabs.Items.Cast<TabClass>());
+        }
+
+        [Fact]
+        public void TabManager_UpdateSavesProtectedAndTheWindowRefusesAdds()
+        {
+            TabClass tab = TabDataClass.Instance.AddTab("Maint " + tag);
+            Open(PageList.TABS);
+            KryptonListBox tabs = Get<KryptonListBox>("lstTabs");
+            tabs.SelectedItem = tabs.Items.Cast<TabClass>().First(t => t.TabId == tab.TabId);
+            Get<KryptonRadioButton>("rdoTabTrue").Checked = true;
+            Call("btnUpdate_Click");
+            form.Close();
+
+            Assert.Equal(1, Convert.ToInt32(SqlClass.Scalar("SELECT TAB_PROTECTED FROM dm_tabs WHERE TAB_ID = ?", tab.TabId)));
+            var ask = FileGroup.Ask;
+            FileGroup.Ask = (title, instruction, content, buttons, icon) => DialogResult.OK;
+            try
+            {
+                Assert.False(new FileGroup().TabAllows(tab.TabId, true));
+            }
+            finally
+            {
+                FileGroup.Ask = ask;
+            }
         }
 
         [Fact]

@@ -68,6 +68,12 @@ namespace Pelnomex.Data
             tab.TabName = newName;
         }
 
+        public void SetTabProtected(TabClass tab, bool isProtected)
+        {
+            SqlClass.Execute("UPDATE dm_tabs SET TAB_PROTECTED = ? WHERE TAB_ID = ?", isProtected ? 1 : 0, tab.TabId);
+            tab.IsProtected = isProtected;
+        }
+
         /// <summary>The number of file records (of all patients) on the tab.</summary>
         public int GetTabsFileCount(int tabId)
         {

@@ -867,7 +867,10 @@ namespace Pelnomex.MaintnenanceMgr
 
         private void btnUpdate_Click(object sender, EventArgs e)
         {
-
+            if (tdc != null)
+            {
+                TabDataClass.Instance.SetTabProtected(tdc, rdoTabTrue.Checked);
+            }
         }
 
 		
