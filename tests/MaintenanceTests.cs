@@ -179,6 +179,22 @@ namespace Tests
             Assert.True(File.Exists(FormPath(renamed)));
             Assert.Equal("Consent v2", Row("FORM_DESCRIPTION", renamed));
 
+            // a quote is stored as typed
+            Get<KryptonTextBox>("txtDesc").Text = "Jane's consent";
+            Call("btnSaveForm_Click");
+            Assert.Equal("Jane's consent", Row("FORM_DESCRIPTION", renamed));
+
+            // a name that another form has: FileExists, both files and records stay
+            string other = tag + "other.txt";
+            AddForm(Source(other), "Other");
+            Select(renamed);
+            Get<KryptonTextBox>("txtPath").Text = tag + "other";
+            Answer(Press("OK"));
+            Call("btnSaveForm_Click");
+            Assert.Equal("form " + name, File.ReadAllText(FormPath(renamed)));
+            Assert.Equal("form " + other, File.ReadAllText(FormPath(other)));
+            Assert.Equal(renamed, ((CustomFormClass)Get<ListView>("lvFiles").SelectedItems[0].Tag).Name);
+
             // wrong security code: WrongPassword, nothing deleted
             Select(renamed);
             Answer(Press("Yes"), Fill<Password>("txtCode", "0000"), Press("OK"));

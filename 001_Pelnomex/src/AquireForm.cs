@@ -383,6 +383,8 @@ namespace Pelnomex
 					om.Message,
 					ETaskDialogButton.Close,
 					ESysIcon.Error);
+				this.btnOK.Enabled = true;
+				this.btnOK.Text = Properties.Resources.OK;
             }
 			catch (Exception ex)
 			{
@@ -413,6 +415,8 @@ namespace Pelnomex
 						ETaskDialogButton.Close,
 						ESysIcon.Error);
 				}
+				this.btnOK.Enabled = true;
+				this.btnOK.Text = Properties.Resources.OK;
 			}
         }
 
@@ -544,10 +548,15 @@ namespace Pelnomex
 
 					// The converter is driven through its command-line entry point: an optional
 					// compression flag, then "-o" with the target PDF, then the source TIFF as the
-					// last argument. The temporary TIFF is deleted only after conversion returns,
-					// so an exception here leaves it in the temp folder.
-					BitMiracle.Tiff2Pdf.Program.Main(options);
-					File.Delete(temppath);
+					// last argument. The temporary TIFF is deleted whether or not conversion succeeds.
+					try
+					{
+						BitMiracle.Tiff2Pdf.Program.Main(options);
+					}
+					finally
+					{
+						File.Delete(temppath);
+					}
 					filename = file;
 
 				}

@@ -57,6 +57,8 @@ namespace Pelnomex
                 // same folder, named from args[9]: "abc" gives "abc.ini".
                 string windentiniPath = Path.Combine(INIFunctions.ReadIniEntry(stationiniPath, "STATIONINFO", "dbdirectory"), "windent.ini");
                 INIInfoClass.Instance.UserLogon = INIFunctions.ReadIniEntry(stationiniPath, "STATIONINFO", "userid");
+                // The station ini has been read: a later failure shows the windent error.
+                result = windentiniPath;
                 INIInfoClass.Instance.LoadINIInfo(windentiniPath);
                 INIInfoClass.Instance.UserInipath = Path.Combine(Path.GetDirectoryName(windentiniPath), String.Format("{0}.ini", args[9]));
 

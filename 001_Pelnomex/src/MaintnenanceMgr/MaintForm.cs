@@ -314,7 +314,7 @@ namespace Pelnomex.MaintnenanceMgr
 
                         //save to database
                         m_fc.Name = m_fi.Name;
-                        m_fc.LastModified = m_fi.LastAccessTime.ToString();
+                        m_fc.LastModified = m_fi.LastWriteTime.ToString();
                         m_fc.ItemFileInfo = new FileInfo(destFolder);
                         m_fc.DateAdded = DateTime.Now.ToString();
                         m_fc.Description = desc;
@@ -370,9 +370,24 @@ namespace Pelnomex.MaintnenanceMgr
                                     // File_rename only moves the file if the old path exists. It
                                     // returns a FileInfo for the new path either way, so a missing
                                     // source still leaves the record pointing at the new name.
-                                    // MoveTo throws if the target name is already taken.
-                                    m_File.ItemFileInfo = File_rename(m_File.ItemFileInfo.FullName, Path.Combine(m_File.ItemFileInfo.Directory.FullName,
-                                                                      m_File.Name));
+                                    // MoveTo throws if the target name is already taken: the record
+                                    // keeps its old name and the user is asked for another one.
+                                    try
+                                    {
+                                        m_File.ItemFileInfo = File_rename(m_File.ItemFileInfo.FullName, Path.Combine(m_File.ItemFileInfo.Directory.FullName,
+                                                                          m_File.Name));
+                                    }
+                                    catch (IOException)
+                                    {
+                                        m_File.Name = oldname;
+                                        PSTaskDialog.TaskDialog.MessageBox(
+                                                    Properties.Resources.FileExists,
+                                                    Properties.Resources.FileExistsMsg1,
+                                                    Properties.Resources.FileExistsMsg2,
+                                                    ETaskDialogButton.OK,
+                                                    ESysIcon.Information);
+                                        return false;
+                                    }
 
                                     CustomFormDataClass.Instance.UpdateCustomForm(m_File);
 
@@ -384,11 +399,7 @@ namespace Pelnomex.MaintnenanceMgr
                                 }
                                 if (m_File.Description != txtDesc.Text.Trim())
                                 {
-                                    // The stored description has each single quote doubled, so the
-                                    // comparison above will not match the next time for any text
-                                    // that contains a quote. In that case the update runs again on
-                                    // every save.
-                                    m_File.Description = txtDesc.Text.Trim().Replace("'", "''");
+                                    m_File.Description = txtDesc.Text.Trim();
                                     CustomFormDataClass.Instance.UpdateCustomForm(m_File);
 
                                     m_lvi.SubItems[1].Text = m_File.Description;
@@ -484,8 +495,15 @@ namespace Pelnomex.MaintnenanceMgr
                             {
                                 ErrorLog.WriteDebugLog(string.Format("Exception saving form\r\n{0}", ex.ToString()));
                             }
+                            PSTaskDialog.TaskDialog.MessageBox(
+                                Properties.Resources.Error,
+                                Properties.Resources.DeleteFailed,
+                                string.Format(Properties.Resources.ContactSupport, "10030", Environment.NewLine),
+                                ETaskDialogButton.OK,
+                                ESysIcon.Error);
                         }
                     }
+                    pwd.Dispose();
                 }
             }
         }
@@ -787,6 +805,12 @@ namespace Pelnomex.MaintnenanceMgr
             catch (Exception ex)
             {
                 System.Console.WriteLine(ex.ToString());
+                PSTaskDialog.TaskDialog.MessageBox(
+                    Properties.Resources.Error,
+                    Properties.Resources.DatabaseError,
+                    ex.Message,
+                    ETaskDialogButton.OK,
+                    ESysIcon.Error);
             }
         }
 
