@@ -82,6 +82,11 @@ namespace TelleRo
             {
                 off = "Error getting Office Name";
             }
+            finally
+            {
+                command.Dispose();
+                conn.Dispose();
+            }
 
             // The result is encrypted whether the query succeeded or fell back to the error text.
             return EncryptString( off);
