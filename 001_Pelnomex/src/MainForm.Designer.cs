@@ -494,15 +494,15 @@ namespace Pelnomex
             this.kpalettePP.ButtonStyles.ButtonAlternate.StateNormal.Content.LongText.MultiLine = ComponentFactory.Krypton.Toolkit.InheritBool.True;
             this.kpalettePP.ButtonStyles.ButtonAlternate.StateNormal.Content.LongText.MultiLineH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Center;
             this.kpalettePP.ButtonStyles.ButtonAlternate.StateNormal.Content.LongText.Prefix = ComponentFactory.Krypton.Toolkit.PaletteTextHotkeyPrefix.Show;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
-            this.InitializeComponentPart10();
+            this.InitializePaletteAlternateBreadCrumb();
+            this.InitializePaletteBreadCrumbButtonSpec();
+            this.InitializePaletteButtonSpecLowProfile();
+            this.InitializePaletteLowProfileNavigatorMini();
+            this.InitializePaletteNavigatorMiniOverflow();
+            this.InitializePaletteNavigatorOverflowStack();
+            this.InitializePaletteNavigatorStackStandalone();
+            this.InitializePaletteStandaloneToolStrip();
+            this.InitializeMenuAndStatusStrips();
         }
     }
 }

@@ -7,7 +7,7 @@ namespace Pelnomex
 {
     public partial class MainForm : KryptonForm
     {
-        private void InitializeComponentPart7()
+        private void InitializePaletteNavigatorOverflowStack()
         {
             kpalettePP.ButtonStyles.ButtonNavigatorOverflow.StateCheckedTracking.Back.Color2 = System.Drawing.Color.FromArgb(153, 204, 255);
             kpalettePP.ButtonStyles.ButtonNavigatorOverflow.StateCheckedTracking.Back.ColorAlign = PaletteRectangleAlign.Local;

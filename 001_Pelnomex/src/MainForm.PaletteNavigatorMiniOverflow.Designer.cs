@@ -11,7 +11,7 @@ namespace Pelnomex
     /// <summary>
     /// Each button state is set explicitly, overriding the palette's inherited defaults.
     /// </summary>
-    private void InitializeComponentPart6()
+    private void InitializePaletteNavigatorMiniOverflow()
     {
 
         this.kpalettePP.ButtonStyles.ButtonNavigatorMini.StateCheckedTracking.Content.LongText.Prefix = ComponentFactory.Krypton.Toolkit.PaletteTextHotkeyPrefix.Show;

@@ -9,7 +9,7 @@ namespace Pelnomex
 {
 	public partial class MainForm : ComponentFactory.Krypton.Toolkit.KryptonForm
 	{
-		private void InitializeComponentPart2()
+		private void InitializePaletteAlternateBreadCrumb()
 		{
 			this.kpalettePP.ButtonStyles.ButtonAlternate.StateNormal.Content.LongText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Center;
 			this.kpalettePP.ButtonStyles.ButtonAlternate.StateNormal.Content.LongText.TextV = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Center;

@@ -6,7 +6,7 @@ namespace Pelnomex
 {
 	public partial class MainForm : KryptonForm
 	{
-		private void InitializeComponentPart9()
+		private void InitializePaletteStandaloneToolStrip()
 		{
 		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 

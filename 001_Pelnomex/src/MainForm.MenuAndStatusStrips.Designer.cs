@@ -21,7 +21,7 @@ namespace Pelnomex
 		/// Runs last in form setup: it ends init and resumes layout for the splitter, navigator,
 		/// panel and strips.
 		/// </summary>
-		private void InitializeComponentPart10() 
+		private void InitializeMenuAndStatusStrips() 
 		{
 		    global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(Pelnomex.MainForm));
 		    // 

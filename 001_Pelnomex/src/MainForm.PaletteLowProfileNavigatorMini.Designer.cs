@@ -2,7 +2,7 @@ namespace Pelnomex
  {
 	public partial class MainForm : ComponentFactory.Krypton.Toolkit.KryptonForm
 	{
-		void InitializeComponentPart5()
+		void InitializePaletteLowProfileNavigatorMini()
 		{
 			this.kpalettePP.ButtonStyles.ButtonLowProfile.StateDisabled.Back.ImageStyle = ((ComponentFactory.Krypton.Toolkit.PaletteImageStyle)(11));
 			this.kpalettePP.ButtonStyles.ButtonLowProfile.StateDisabled.Border.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(140)))), ((int)(((byte)(140)))), ((int)(((byte)(140)))));

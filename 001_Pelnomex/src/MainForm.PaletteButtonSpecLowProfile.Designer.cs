@@ -21,7 +21,7 @@ namespace Pelnomex {
         /// ButtonSpec normal state draws no background or border; only pressed and hover states
         /// draw them.
         /// </summary>
-        private void InitializeComponentPart4() {
+        private void InitializePaletteButtonSpecLowProfile() {
             this.kpalettePP.ButtonStyles.ButtonButtonSpec.StateDisabled.Content.ShortText.Color1 = System.Drawing.SystemColors.ControlDark;
             this.kpalettePP.ButtonStyles.ButtonButtonSpec.StateDisabled.Content.ShortText.Color2 = System.Drawing.SystemColors.ControlDark;
             this.kpalettePP.ButtonStyles.ButtonButtonSpec.StateDisabled.Content.ShortText.ColorAlign = ComponentFactory.Krypton.Toolkit.PaletteRectangleAlign.Local;

@@ -7,7 +7,7 @@ namespace Pelnomex
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart8()
+        private void InitializePaletteNavigatorStackStandalone()
         {
             kpalettePP.ButtonStyles.ButtonNavigatorStack.StateCheckedPressed.Content.DrawFocus = ComponentFactory.Krypton.Toolkit.InheritBool.False;
             kpalettePP.ButtonStyles.ButtonNavigatorStack.StateCheckedPressed.Content.Image.Effect = ComponentFactory.Krypton.Toolkit.PaletteImageEffect.Normal;
