@@ -74,7 +74,7 @@ namespace Tests
             Assert.Equal(FileVersionInfo.GetVersionInfo(Path.Combine(dir, "frontend.exe")).FileVersion, (string)sent["version"]);
             string office = Scalar("pelnomex_test", "SELECT CONCAT_WS('|', PPST_A51_FIELD01, PPST_A51_FIELD02, PPST_A51_FIELD03, PPST_A51_FIELD04, PPST_A51_FIELD05, PPST_A51_FIELD06) FROM ppset WHERE PPST_ID = 2");
             string[] f6 = office.Split('|');
-            Assert.Equal(string.Format("{0} - {1}, {2}, {3} {4}, {5}", f6), Call("Str", (string)sent["name"]));
+            Assert.Equal(string.Format("{0} - {1}, {2}, {3} {4}, {5}", f6), Call("DecryptString", (string)sent["name"]));
         }
 
         [Fact]
@@ -100,7 +100,7 @@ namespace Tests
                 new OdbcCommand("CREATE DATABASE IF NOT EXISTS tellero_norow", conn).ExecuteNonQuery();
                 new OdbcCommand("CREATE TABLE IF NOT EXISTS tellero_norow.ppset (PPST_ID INT PRIMARY KEY, PPST_A51_FIELD01 VARCHAR(100))", conn).ExecuteNonQuery();
             }
-            Assert.Equal("Error getting Office Name", Call("Str", Call("getOfficeName", "tellero_norow")));
+            Assert.Equal("Error getting Office Name", Call("DecryptString", Call("getOfficeName", "tellero_norow")));
         }
     }
 }

@@ -53,7 +53,7 @@ namespace TelleRo
             OdbcConnection conn = new OdbcConnection();
             OdbcCommand command = new OdbcCommand();
 
-            string off = "";
+            string officeName = "";
 
             try
             {
@@ -61,7 +61,7 @@ namespace TelleRo
                 // dbName would also be replaced by the password.
                 string connString = "DRIVER={MySQL ODBC 3.51 Driver};SERVER=localhost;DATABASE=?;UID=powerusr;PASSWORD=@;PORT=3306;OPTION=3;";
                 connString = connString.Replace("?", dbName);
-                connString = connString.Replace("@", Str("MAKC78HFXJDrssAEpiZvWg=="));
+                connString = connString.Replace("@", DecryptString("MAKC78HFXJDrssAEpiZvWg=="));
                 conn.ConnectionString = connString;
                 command.Connection = conn;
 
@@ -74,13 +74,13 @@ namespace TelleRo
                 // If no row has PPST_ID = 2, ExecuteScalar returns null and ToString throws. The
                 // catch then sends the error text instead. MySQL CONCAT gives NULL if any field is
                 // NULL, which becomes an empty string here.
-                off = command.ExecuteScalar().ToString();
+                officeName = command.ExecuteScalar().ToString();
 
                 conn.Close();
             }
             catch (Exception e)
             {
-                off = "Error getting Office Name";
+                officeName = "Error getting Office Name";
             }
             finally
             {
@@ -89,27 +89,27 @@ namespace TelleRo
             }
 
             // The result is encrypted whether the query succeeded or fell back to the error text.
-            return EncryptString( off);
+            return EncryptString( officeName);
         }
 
         public static string getDatabaseName(string folder)
         {
             
             string fileName = folder + "\\data\\windent.ini";
-            string DataBaseName;
+            string dbPrefixLine;
             string dbName = "powerptx";
             if (System.IO.File.Exists(fileName))
             {
                 string[] lines = System.IO.File.ReadAllLines(fileName);
 
                 // The match is case-sensitive and takes the first such line.
-                DataBaseName = lines.Where(st => st.StartsWith("DbPrefix")).FirstOrDefault();
+                dbPrefixLine = lines.Where(st => st.StartsWith("DbPrefix")).FirstOrDefault();
                 
-                if(!string.IsNullOrEmpty(DataBaseName))
+                if(!string.IsNullOrEmpty(dbPrefixLine))
                 {
                     // A "DbPrefix" line with no '=' throws IndexOutOfRangeException here, which is
                     // only caught in Main.
-                    dbName = DataBaseName.Split('=')[1].Trim();
+                    dbName = dbPrefixLine.Split('=')[1].Trim();
                 }
             }
 
@@ -141,16 +141,16 @@ namespace TelleRo
                 // The key must stay 32 single-byte characters, giving 32 bytes (AES-256). Any
                 // other length makes the Key setter throw.
                 aes.Key = Encoding.UTF8.GetBytes(key);
-                // Str uses the same key and IV; changing either here breaks decryption there.
+                // DecryptString uses the same key and IV; changing either here breaks decryption there.
                 aes.IV = iv;
 
                 ICryptoTransform encryptor = aes.CreateEncryptor(aes.Key, aes.IV);
 
                 using (MemoryStream memoryStream = new MemoryStream())
                 {
-                    using (CryptoStream cryptoStream = new CryptoStream((Stream)memoryStream, encryptor, CryptoStreamMode.Write))
+                    using (CryptoStream cryptoStream = new CryptoStream(memoryStream, encryptor, CryptoStreamMode.Write))
                     {
-                        using (StreamWriter streamWriter = new StreamWriter((Stream)cryptoStream))
+                        using (StreamWriter streamWriter = new StreamWriter(cryptoStream))
                         {
                             streamWriter.Write(plainText);
                         }
@@ -185,7 +185,7 @@ namespace TelleRo
             return response;
         }
 
-        public static string Str(string text)
+        public static string DecryptString(string text)
         {
             string key = "REPLACE_WITH_32_CHARACTER_KEY___";
             byte[] iv = new byte[16];
