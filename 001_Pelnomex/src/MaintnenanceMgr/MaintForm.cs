@@ -201,7 +201,7 @@ namespace Pelnomex.MaintnenanceMgr
 		/// This recurses through every nested container and sets each KryptonButton it finds to 33
 		/// pixels high.
 		/// </summary>
-		public void GetUserControls(Control.ControlCollection controls)
+		public void SetButtonHeights(Control.ControlCollection controls)
         {
             foreach (Control c in controls)
             {
@@ -211,7 +211,7 @@ namespace Pelnomex.MaintnenanceMgr
                 }
                 if (c.Controls.Count > 0)
                 {
-                    GetUserControls(c.Controls);
+                    SetButtonHeights(c.Controls);
                 }
             }
         }
@@ -225,7 +225,7 @@ namespace Pelnomex.MaintnenanceMgr
         public KryptonPalette DefaultPalette { get; set; }
 
 
-        #region FILEISSUES-N/A
+        #region CUSTOM_FORMS
 
         private string origxmlfile = "";
 
@@ -274,7 +274,7 @@ namespace Pelnomex.MaintnenanceMgr
         {
             switch (m_fs)
             {
-                case FormState .Add:
+                case FormState.Add:
                     {
                         string fileName = m_fi.Name;
                         string desc = txtDesc.Text.Trim();
@@ -282,15 +282,15 @@ namespace Pelnomex.MaintnenanceMgr
                         int index = 0;
 
                         //copy to localpath/files folder
-                        string destFolder = Path.Combine(INIInfoClass.Instance.CustomFormsPath, m_fi.Name);
+                        string destFile = Path.Combine(INIInfoClass.Instance.CustomFormsPath, m_fi.Name);
 
                         // Path.Combine returns its second argument unchanged when that argument is
                         // already rooted, so this second combine gives the same full path as the
                         // one above it.
-                        destFolder = Path.Combine(INIInfoClass.Instance.CustomFormsPath, destFolder);
+                        destFile = Path.Combine(INIInfoClass.Instance.CustomFormsPath, destFile);
 
                         bool overWrite = false;
-                        if (File.Exists(destFolder) == true)
+                        if (File.Exists(destFile) == true)
                         {
                             PSTaskDialog.TaskDialog.MessageBox(
                                         Properties.Resources.FileExists,
@@ -310,12 +310,12 @@ namespace Pelnomex.MaintnenanceMgr
                         // The copy reads the dialog's chosen file, not m_fi. tsAddFile_Click sets
                         // both from the same FileName, so they only stay in step while Add is the
                         // only place that sets m_fi.
-                        File.Copy(openFileDialog1.FileName, destFolder, overWrite);
+                        File.Copy(openFileDialog1.FileName, destFile, overWrite);
 
                         //save to database
                         m_fc.Name = m_fi.Name;
                         m_fc.LastModified = m_fi.LastWriteTime.ToString();
-                        m_fc.ItemFileInfo = new FileInfo(destFolder);
+                        m_fc.ItemFileInfo = new FileInfo(destFile);
                         m_fc.DateAdded = DateTime.Now.ToString();
                         m_fc.Description = desc;
 
@@ -354,18 +354,18 @@ namespace Pelnomex.MaintnenanceMgr
                                 // The list item's Tag is the same CustomFormClass instance held by
                                 // the data layer's list. The changes below are made in place on
                                 // it, before UpdateCustomForm is called.
-                                CustomFormClass m_File = (CustomFormClass)m_lvi.Tag;
-                                string oldname = m_File.Name;
+                                CustomFormClass editedForm = (CustomFormClass)m_lvi.Tag;
+                                string oldname = editedForm.Name;
 
-                                string ext = Path.GetExtension(m_File.ItemFileInfo.FullName);
+                                string ext = Path.GetExtension(editedForm.ItemFileInfo.FullName);
                                 // The stored extension is always kept. Typing "report.txt" for a
                                 // stored ".pdf" file gives "report.pdf", and typing "report" gives
                                 // "report.pdf" as well.
-                                m_File.Name = Path.ChangeExtension(txtPath.Text.Trim(), ext);
+                                editedForm.Name = Path.ChangeExtension(txtPath.Text.Trim(), ext);
                                 // When the name only differs in its extension, the result after
                                 // ChangeExtension matches the current file name and no move or
                                 // database update happens.
-                                if (m_File.Name != m_File.ItemFileInfo.Name)
+                                if (editedForm.Name != editedForm.ItemFileInfo.Name)
                                 {
                                     // File_rename only moves the file if the old path exists. It
                                     // returns a FileInfo for the new path either way, so a missing
@@ -374,12 +374,12 @@ namespace Pelnomex.MaintnenanceMgr
                                     // keeps its old name and the user is asked for another one.
                                     try
                                     {
-                                        m_File.ItemFileInfo = File_rename(m_File.ItemFileInfo.FullName, Path.Combine(m_File.ItemFileInfo.Directory.FullName,
-                                                                          m_File.Name));
+                                        editedForm.ItemFileInfo = File_rename(editedForm.ItemFileInfo.FullName, Path.Combine(editedForm.ItemFileInfo.Directory.FullName,
+                                                                          editedForm.Name));
                                     }
                                     catch (IOException)
                                     {
-                                        m_File.Name = oldname;
+                                        editedForm.Name = oldname;
                                         PSTaskDialog.TaskDialog.MessageBox(
                                                     Properties.Resources.FileExists,
                                                     Properties.Resources.FileExistsMsg1,
@@ -389,23 +389,23 @@ namespace Pelnomex.MaintnenanceMgr
                                         return false;
                                     }
 
-                                    CustomFormDataClass.Instance.UpdateCustomForm(m_File);
+                                    CustomFormDataClass.Instance.UpdateCustomForm(editedForm);
 
-                                    m_lvi.Text = m_File.Name;
+                                    m_lvi.Text = editedForm.Name;
                                     if (Program.DEBUGLEVEL > 0)
                                     {
-                                        ErrorLog.WriteDebugLog(string.Format("Custom Form Renamed - {0} to {1}", oldname, m_File.Name));
+                                        ErrorLog.WriteDebugLog(string.Format("Custom Form Renamed - {0} to {1}", oldname, editedForm.Name));
                                     }
                                 }
-                                if (m_File.Description != txtDesc.Text.Trim())
+                                if (editedForm.Description != txtDesc.Text.Trim())
                                 {
-                                    m_File.Description = txtDesc.Text.Trim();
-                                    CustomFormDataClass.Instance.UpdateCustomForm(m_File);
+                                    editedForm.Description = txtDesc.Text.Trim();
+                                    CustomFormDataClass.Instance.UpdateCustomForm(editedForm);
 
-                                    m_lvi.SubItems[1].Text = m_File.Description;
+                                    m_lvi.SubItems[1].Text = editedForm.Description;
                                     if (Program.DEBUGLEVEL > 0)
                                     {
-                                        ErrorLog.WriteDebugLog(string.Format("Custom Form Description changed - {0} to {1}", oldname, m_File.Name));
+                                        ErrorLog.WriteDebugLog(string.Format("Custom Form Description changed - {0} to {1}", oldname, editedForm.Name));
                                     }
                                 }
                             }
@@ -518,10 +518,10 @@ namespace Pelnomex.MaintnenanceMgr
                 {
                     CustomFormClass fdc = (CustomFormClass)m_lvi.Tag;
 
-                    MaintnceMgr .InPutForm inpf = new MaintnceMgr.InPutForm();
+                    MaintnceMgr.InPutForm inpf = new MaintnceMgr.InPutForm();
                     if (DialogResult.OK == inpf.ShowEdit(fdc.Name, fdc.Description))
                     {
-                        MaintnceMgr .Maint eventTabType = new MaintnceMgr .Maint();
+                        MaintnceMgr.Maint eventTabType = new MaintnceMgr.Maint();
                         eventTabType.FileInf = fdc.ItemFileInfo;
                         eventTabType.FileName = inpf.FormName;
                         eventTabType.Description = inpf.Description;
@@ -668,7 +668,7 @@ namespace Pelnomex.MaintnenanceMgr
             }
             else
             {
-                Settings.SettingsClass.Instance.UseToolTips = false; ;
+                Settings.SettingsClass.Instance.UseToolTips = false;
             }
             if (chkAllowExecution.Checked == true)
             {
@@ -821,7 +821,7 @@ namespace Pelnomex.MaintnenanceMgr
             if (tdc != null)
             {
                 selectedindex = lstTabs.SelectedIndex;
-                #region move files to damage display
+                #region move files to tab 1
                 // Files are moved to tab 1 before the tab entry is removed, so no file is left
                 // pointing at a tab id that no longer exists.
                 TabDataClass.Instance.MoveFilesToTab(tdc.TabId, 1);
@@ -834,7 +834,7 @@ namespace Pelnomex.MaintnenanceMgr
                 {
                     // This reads tdc.TabId after RemoveTabEntry has received tdc by ref, so it
                     // depends on that call leaving tdc non-null.
-                    this.TabEvent(new MaintnceMgr.TabMaint (MaintnceMgr.TabMaintAction.Delete, tdc.TabId));
+                    this.TabEvent(new MaintnceMgr.TabMaint(MaintnceMgr.TabMaintAction.Delete, tdc.TabId));
                 }
                 #endregion
                 lstTabs.Items.Remove(tdc);
