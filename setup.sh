@@ -23,7 +23,7 @@ mysql -e "CREATE USER IF NOT EXISTS 'powerusr'@'localhost' IDENTIFIED BY 'pelnom
           GRANT ALL PRIVILEGES ON *.* TO 'powerusr'@'localhost';
           CREATE DATABASE IF NOT EXISTS powerptx; CREATE DATABASE IF NOT EXISTS pelnomex_test;"
 for db in powerptx pelnomex_test; do
-    for f in 001_Pelnomex/schema.sql stubs/ppset.sql; do
+    for f in Pelnomex/schema.sql stubs/ppset.sql; do
         [ -f "$f" ] && mysql "$db" < "$f"
     done
 done

@@ -1,4 +1,4 @@
--- Stand-in for the host practice program's own table ppset (read by 002_TelleRo): its schema and one office row.
+-- Stand-in for the host practice program's own table ppset (read by TelleRo): its schema and one office row.
 CREATE TABLE IF NOT EXISTS ppset (
   PPST_ID INT NOT NULL PRIMARY KEY,
   PPST_A51_FIELD01 VARCHAR(100) NULL,

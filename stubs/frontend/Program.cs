@@ -1,4 +1,4 @@
-// Stand-in for the host practice program's front end: 002_TelleRo reads only this file's version.
+// Stand-in for the host practice program's front end: TelleRo reads only this file's version.
 static class Program
 {
     static void Main() { }

@@ -1,11 +1,11 @@
 #!/bin/bash
-# Starts 002_TelleRo the way the office runs it, beside the stand-in version server: the program's
+# Starts TelleRo the way the office runs it, beside the stand-in version server: the program's
 # folder gets data/windent.ini (example/windent.ini) and frontend.exe (the stand-in in stubs/frontend);
 # the server records what it received in received.jsonl and prints it.
 set -e
 cd "$(dirname "$0")/../.."
-OUT=002_TelleRo/bin/Debug/net48
-dotnet build -v q -nologo 002_TelleRo/TelleRo.csproj
+OUT=TelleRo/bin/Debug/net48
+dotnet build -v q -nologo TelleRo/TelleRo.csproj
 dotnet build -v q -nologo stubs/frontend/frontend.csproj -o stubs/frontend/bin/out
 cp stubs/frontend/bin/out/frontend.exe "$OUT/"
 mkdir -p "$OUT/data" && cp example/windent.ini "$OUT/data/"

@@ -1,5 +1,5 @@
 #!/usr/bin/env python3
-"""Stand-in for the version server that 002_TelleRo reports to.
+"""Stand-in for the version server that TelleRo reports to.
 
 Takes the POST at /ppx-version/records/create.php, records the JSON body it received as one line
 of the --out file and prints it. Usage: version_server.py [--port 8765] [--out received.jsonl]
