@@ -65,14 +65,14 @@ namespace Pelnomex
 
                 // File names are fixed once at start-up from the yyyyMMdd date. A session running
                 // past midnight keeps writing to the start day's files.
-                string TabDebugPath = string.Format("DMD{0:yyyyMMdd}.txt", DateTime.Now);
-                string FileDebugPath = string.Format("DME{0:yyyyMMdd}.txt", DateTime.Now);
+                string DebugLogFileName = string.Format("DMD{0:yyyyMMdd}.txt", DateTime.Now);
+                string ErrorLogFileName = string.Format("DME{0:yyyyMMdd}.txt", DateTime.Now);
 
                 ErrorLog.AppTitle = "Document Manager";
 
                 // DataPath is only known after LoadINIInfo, so these paths must be set after it.
-                ErrorLog.DebugLogPath = Path.Combine(INIInfoClass.Instance.DataPath, TabDebugPath);
-                ErrorLog.LogFilePath = Path.Combine(INIInfoClass.Instance.DataPath, FileDebugPath);
+                ErrorLog.DebugLogPath = Path.Combine(INIInfoClass.Instance.DataPath, DebugLogFileName);
+                ErrorLog.LogFilePath = Path.Combine(INIInfoClass.Instance.DataPath, ErrorLogFileName);
                 // Any non-empty value other than "0", non-numeric included, turns debug logging
                 // on.
                 if (!string.IsNullOrEmpty(INIInfoClass.Instance.DebugLevel))

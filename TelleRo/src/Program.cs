@@ -180,9 +180,7 @@ namespace TelleRo
             // enable by default.
             ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 
-            var response = await httpClient.PostAsync(System.Configuration.ConfigurationManager.AppSettings["VersionServerUrl"] ?? "https://versions.example/ppx-version/records/create.php", httpContent);
-
-            return response;
+            return await httpClient.PostAsync(System.Configuration.ConfigurationManager.AppSettings["VersionServerUrl"] ?? "https://versions.example/ppx-version/records/create.php", httpContent);
         }
 
         public static string DecryptString(string text)

@@ -32,10 +32,10 @@ namespace Pelnomex.MaintnenanceMgr
 
             sysImageListLarge = new SysImageList(SysImageListSize.largeIcons);
             sysImageListSmall = new SysImageList(SysImageListSize.smallIcons);
-            SysImageList sysImageList1 = new SysImageList();
+            SysImageList sysImageListDefault = new SysImageList();
             // The list view uses a separate default SysImageList, while item icon indexes come
             // from sysImageListSmall. These lists are assumed to index the same system image list.
-            SysImageListHelper.SetListViewImageList(lvFiles, sysImageList1, false);
+            SysImageListHelper.SetListViewImageList(lvFiles, sysImageListDefault, false);
 
             // The forms folder has to exist before the save step copies new files into it.
             if (!Directory.Exists(INIInfoClass.Instance.CustomFormsPath))
@@ -261,8 +261,7 @@ namespace Pelnomex.MaintnenanceMgr
             {
                 tempFile.MoveTo(filepathNew);
             }
-            FileInfo editedFile = new FileInfo(filepathNew);
-            return editedFile;
+            return new FileInfo(filepathNew);
         }
 
         private void btnSaveForm_Click(object sender, EventArgs e)
